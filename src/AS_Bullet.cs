@@ -1,0 +1,4 @@
+public class AS_Bullet : UnityEngine.MonoBehaviour {
+  public int Damage;
+  public float HitForce;
+}

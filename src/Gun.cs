@@ -1,0 +1,3 @@
+public class Gun : UnityEngine.MonoBehaviour {
+  public static bool isFired;
+}

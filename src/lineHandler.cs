@@ -1,0 +1,2 @@
+public class lineHandler : UnityEngine.MonoBehaviour {
+}
