@@ -10,7 +10,7 @@ ai.soldier = ai.firePoint = soldier;
 Gun.isFired = true;
 for (var i = 1; i <= 30; i++) {
   MonoBehaviour.Frame();
-  MonoBehaviour.print($"{i}: {soldier.animation.playing}, line {line.enabled}");
+  MonoBehaviour.print($"{i}: {soldier.animation.playing}, line {line.enabled}, starts {soldier.animation.starts}");
 }
 var status = soldier.AddComponent<Status>();
 var bullet = new GameObject().AddComponent<AS_Bullet>();

@@ -32,17 +32,16 @@ public class TruckEnemyAI : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        // Both conditions must hold: the two-second delay from Start has passed and the player has
+        // Runs to the spot, then fires once, when the two-second delay from Start has passed and the player has
         // fired. Until then the agent keeps its default speed toward the chosen spot.
-        if (isGameStart && Gun.isFired)
+        if (isGameStart && Gun.isFired && isChange)
         {
             soldier.animation.Play("Run");
             agent.speed = 5.0f;
           
-            // Runs every frame once within one unit, so the fire animation, facing and line
-            // enabling repeat continuously; isChange is never cleared.
             if (isChange && agent.remainingDistance <= 1.0f)
             {
+                isChange = false;
                 soldier.animation.Play("Fire_standing");
                 soldier.transform.LookAt(Camera.main.transform.position);
                 firePoint.GetComponent<lineHandler>().enabled = true;

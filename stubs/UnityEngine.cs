@@ -25,7 +25,8 @@ public class Transform {
 
 public class Animation {
   public string playing;
-  public void Play(string name) => playing = name;
+  public int starts;
+  public void Play(string name) => starts += playing == (playing = name) ? 0 : 1;
 }
 
 public class GameObject {
